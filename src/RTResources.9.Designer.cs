@@ -4,7 +4,7 @@ namespace CalleLor
     {
         #region string resource
         /// <summary>
-        /// Please enter the minimum pressure associated with this reference type.
+        /// Please enter the maximum pressure associated with this reference type.
         /// </summary>
         public static string Admin_MaximumPressure 
         {
