@@ -1,4 +1,9 @@
+using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
 using Xunit;
 
 namespace CalleLor.Tests
@@ -44,6 +49,44 @@ namespace CalleLor.Tests
                 rtresources.Culture = savedCulture;
                 CultureInfo.CurrentUICulture = savedUiCulture;
             }
+        }
+
+        private static Dictionary<string, string> TextsByProperty()
+        {
+            return typeof(rtresources).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(property => property.PropertyType == typeof(string))
+                .ToDictionary(property => property.Name, property => (string)property.GetValue(null));
+        }
+
+        [Fact]
+        public void EveryPropertyHasItsTextAndTheTableHoldsNoOtherKey()
+        {
+            Dictionary<string, string> texts = TextsByProperty();
+
+            Assert.Equal(1931, texts.Count);
+            Assert.All(texts, text => Assert.False(string.IsNullOrEmpty(text.Value), text.Key));
+            ResourceSet table = rtresources.ResourceManager.GetResourceSet(CultureInfo.InvariantCulture, true, false);
+            foreach (DictionaryEntry entry in table)
+            {
+                Assert.Contains((string)entry.Key, texts.Keys);
+            }
+        }
+
+        [Fact]
+        public void CheckMessagePairsDifferAndSkeyDescriptionsAreDistinct()
+        {
+            Dictionary<string, string> texts = TextsByProperty();
+
+            foreach (KeyValuePair<string, string> leftOut in texts.Where(text => text.Key.EndsWith("_ExistDes")))
+            {
+                string requiredKey = leftOut.Key.Substring(0, leftOut.Key.Length - "ExistDes".Length) + "ReqDes";
+                if (texts.TryGetValue(requiredKey, out string required))
+                {
+                    Assert.NotEqual(leftOut.Value, required);
+                }
+            }
+            List<string> descriptions = texts.Where(text => text.Key.StartsWith("RTCW_SkeyDescription_")).Select(text => text.Value).ToList();
+            Assert.Equal(descriptions.Count, descriptions.Distinct().Count());
         }
     }
 }
