@@ -69,7 +69,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_TypeEditorUI_ColumnName_AddComponents");
+                return ResourceManager.GetString("Admin_TypeEditorUI_ColumnName_AddComponents", resourceCulture);
             }
         }
 
@@ -77,7 +77,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_TypeEditor_NotyetImport_New");
+                return ResourceManager.GetString("Admin_TypeEditor_NotyetImport_New", resourceCulture);
             }
         }
 
@@ -85,7 +85,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_TypeEditor_Add_Components");
+                return ResourceManager.GetString("Admin_TypeEditor_Add_Components", resourceCulture);
             }
         }
 
@@ -93,7 +93,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_TypeEditor_Remove_Components");
+                return ResourceManager.GetString("Admin_TypeEditor_Remove_Components", resourceCulture);
             }
         }
 
@@ -102,7 +102,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_ShowExistDbComps_Grid_ConfirmRemove");
+                return ResourceManager.GetString("Admin_ShowExistDbComps_Grid_ConfirmRemove", resourceCulture);
             }
         }
 
@@ -113,7 +113,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("RTCW_EXCEL_NOT_INSTALLED");
+                return ResourceManager.GetString("RTCW_EXCEL_NOT_INSTALLED", resourceCulture);
             }
         }
 
@@ -121,7 +121,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Admin_TypeEditorUI_GBHeader3");
+                return ResourceManager.GetString("Admin_TypeEditorUI_GBHeader3", resourceCulture);
             }
         }
 
@@ -129,7 +129,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CMM_ProgressBar_Synchronize_Msg1");
+                return ResourceManager.GetString("CMM_ProgressBar_Synchronize_Msg1", resourceCulture);
             }
         }
         /// <summary>
@@ -139,7 +139,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CMM_ChangeUnit_Tooltip_1");
+                return ResourceManager.GetString("CMM_ChangeUnit_Tooltip_1", resourceCulture);
             }
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("ADMIN_AttributeWin_Title_1");
+                return ResourceManager.GetString("ADMIN_AttributeWin_Title_1", resourceCulture);
             }
         }
         /// <summary>
@@ -159,7 +159,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("ADMIN_ToolButton_Tip_1");
+                return ResourceManager.GetString("ADMIN_ToolButton_Tip_1", resourceCulture);
             }
         }
         /// <summary>
@@ -169,7 +169,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("RTCW_Part_Filter");
+                return ResourceManager.GetString("RTCW_Part_Filter", resourceCulture);
             }
         }
 
@@ -180,7 +180,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("RTCW_Assembly_Filter");
+                return ResourceManager.GetString("RTCW_Assembly_Filter", resourceCulture);
             }
         }
 
@@ -191,7 +191,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("RTCW_ItemsMissing_Msg");
+                return ResourceManager.GetString("RTCW_ItemsMissing_Msg", resourceCulture);
             }
         }
 
@@ -203,7 +203,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLBW_PinNo_Exists");
+                return ResourceManager.GetString("CLBW_PinNo_Exists", resourceCulture);
             }
         }
 
@@ -214,7 +214,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLBW_DuplicateOrEmpty_PinNo");
+                return ResourceManager.GetString("CLBW_DuplicateOrEmpty_PinNo", resourceCulture);
             }
         }
 
@@ -225,7 +225,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("RTCW_SaveSaveAsAndCancel_Msg");
+                return ResourceManager.GetString("RTCW_SaveSaveAsAndCancel_Msg", resourceCulture);
             }
         }
 
@@ -238,7 +238,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CWLW_Excel_Setting_Note");
+                return ResourceManager.GetString("CWLW_Excel_Setting_Note", resourceCulture);
             }
         }
 
@@ -249,7 +249,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CVLW_String_Black");
+                return ResourceManager.GetString("CVLW_String_Black", resourceCulture);
             }
         }
 
@@ -260,7 +260,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CVLW_String_Yellow");
+                return ResourceManager.GetString("CVLW_String_Yellow", resourceCulture);
             }
         }
 
@@ -271,7 +271,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("ADMIN_Select_Component_Configuration");
+                return ResourceManager.GetString("ADMIN_Select_Component_Configuration", resourceCulture);
             }
         }
   
@@ -282,7 +282,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("ADMIN_Invalid_Size_Configurations");
+                return ResourceManager.GetString("ADMIN_Invalid_Size_Configurations", resourceCulture);
             }
         }
   
@@ -293,7 +293,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("ADMIN_Selected_Invalid_Size_Configuration");
+                return ResourceManager.GetString("ADMIN_Selected_Invalid_Size_Configuration", resourceCulture);
             }
         }
 
@@ -304,7 +304,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_Column_TerminationType");
+                return ResourceManager.GetString("CLIB_Column_TerminationType", resourceCulture);
             }
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_Ferrule");
+                return ResourceManager.GetString("CLIB_TerminationType_Ferrule", resourceCulture);
             }
         }
         /// <summary>
@@ -324,7 +324,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_Fork");
+                return ResourceManager.GetString("CLIB_TerminationType_Fork", resourceCulture);
             }
         }
         /// <summary>
@@ -334,7 +334,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_FemaleBullet");
+                return ResourceManager.GetString("CLIB_TerminationType_FemaleBullet", resourceCulture);
             }
         }
         /// <summary>
@@ -344,7 +344,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_FemaleTab");
+                return ResourceManager.GetString("CLIB_TerminationType_FemaleTab", resourceCulture);
             }
         }
         /// <summary>
@@ -354,7 +354,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_MaleBullet");
+                return ResourceManager.GetString("CLIB_TerminationType_MaleBullet", resourceCulture);
             }
         }
         /// <summary>
@@ -364,7 +364,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_MaleTab");
+                return ResourceManager.GetString("CLIB_TerminationType_MaleTab", resourceCulture);
             }
         }
         /// <summary>
@@ -374,7 +374,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_Pin");
+                return ResourceManager.GetString("CLIB_TerminationType_Pin", resourceCulture);
             }
         }
         /// <summary>
@@ -384,7 +384,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_Ring");
+                return ResourceManager.GetString("CLIB_TerminationType_Ring", resourceCulture);
             }
         }
         /// <summary>
@@ -394,7 +394,7 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("CLIB_TerminationType_Splice");
+                return ResourceManager.GetString("CLIB_TerminationType_Splice", resourceCulture);
             }
         }
         /// <summary>
@@ -1262,21 +1262,21 @@ namespace CalleLor
         {
             get
             {
-                return ResourceManager.GetString("Msg_Components_Uploaded");
+                return ResourceManager.GetString("Msg_Components_Uploaded", resourceCulture);
             }
         }
         public static string Msg_Components_Not_Uploaded 
         {
             get
             {
-                return ResourceManager.GetString("Msg_Components_Not_Uploaded");
+                return ResourceManager.GetString("Msg_Components_Not_Uploaded", resourceCulture);
             }
         }
         public static string Msg_Component_Status 
         {
             get
             {
-                return ResourceManager.GetString("Msg_Component_Status");
+                return ResourceManager.GetString("Msg_Component_Status", resourceCulture);
             }
         }
 

@@ -51,6 +51,33 @@ namespace CalleLor.Tests
             }
         }
 
+        private sealed class CultureEchoResourceManager : ResourceManager
+        {
+            public override string GetString(string name, CultureInfo culture)
+            {
+                return culture?.Name;
+            }
+        }
+
+        [Fact]
+        public void CultureReachesTheLookupOfEveryProperty()
+        {
+            FieldInfo manager = typeof(rtresources).GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            CultureInfo savedCulture = rtresources.Culture;
+            try
+            {
+                manager.SetValue(null, new CultureEchoResourceManager());
+                rtresources.Culture = new CultureInfo("de-DE");
+
+                Assert.All(TextsByProperty(), text => Assert.True(text.Value == "de-DE", text.Key));
+            }
+            finally
+            {
+                manager.SetValue(null, null);
+                rtresources.Culture = savedCulture;
+            }
+        }
+
         private static Dictionary<string, string> TextsByProperty()
         {
             return typeof(rtresources).GetProperties(BindingFlags.Public | BindingFlags.Static)
