@@ -791,9 +791,11 @@ namespace CalleLor
             }
         }
 
+        /// <summary>
         ///Component did not upload to platform as Routing Connector is saved in Local Database currently by\n
         ///Administrator. Please upload the desired component to platform from ‘Manage Routing Connectors’ menu\n
         ///under Design Library menu.
+        /// </summary>
         public static string CMM_UPLOADTOPLATFORM_WARNING
         {
             get
@@ -1055,6 +1057,7 @@ namespace CalleLor
 
         /// <summary>
         ///\n Do you still want to close Routing Connector Manager? If yes, click ok. Else cancel the close.
+        /// </summary>
         public static string Msg_RLM_CLOSE
         {
             get
@@ -1107,7 +1110,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         /// Part or Assembly
         /// </summary>
         public static string CMM_Part_Or_Assembly
@@ -1118,7 +1121,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         /// Save Part or Assembly
         /// </summary>
         public static string CMM_Save_Part_Or_Assembly
@@ -1129,7 +1132,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         /// SaveAs Part or Assembly
         /// </summary>
         public static string CMM_SaveAs_Part_Or_Assembly
@@ -1140,10 +1143,11 @@ namespace CalleLor
             }
         }
         
-        /// <summary
+        /// <summary>
         ///There are no values in this field. If 3dxPLM attribute requires values listed, do not select OK. 
         ///Selecting OK will exit the wizard without saving support and will have to restart from the beginning. 
         ///Click the X to return to the wizard and enter support for required attributes.
+        /// </summary>
         public static string CMM_Close_Wizard
         {
             get
@@ -1152,8 +1156,8 @@ namespace CalleLor
             }
         }
 
-        /// <summary
-        ///Do you still want to close the routing component wizard? </summary>
+        /// <summary>
+        ///Do you still want to close the routing component wizard?
         /// </summary>
         public static string CMM_Close_Routing_CompWizard
         {
@@ -1163,10 +1167,11 @@ namespace CalleLor
             }
         }
     
-        /// <summary
+        /// <summary>
         ///Selecting OK will take you back to Routing Connector Manager and discard 
         ///changes.  If you wish to continue wizard, choose X. 
         ///Click the X to return to the wizard and enter support for required attributes.
+        /// </summary>
         public static string CMM_Close_Wizard_Return_RLM
         {
             get
@@ -1175,7 +1180,7 @@ namespace CalleLor
             }
         }
  
-        /// <summary
+        /// <summary>
         /// There are no values in this field. If 3dxPLM attribute requires values listed, 
         ///do not select OK.  Selecting OK will exit the wizard without saving support
         ///and will have to restart from the beginning.
@@ -1189,7 +1194,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         ///Selecting OK will take you back to Routing Connector Manager main screen 
         ///and discard changes.  If you wish to discard changes, choose X. 
         ///Click the X to return to the wizard and enter support for required attributes.
@@ -1202,7 +1207,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         ///Restart wizard?
         /// </summary>
         public static string CMM_Restart_wizard
@@ -1213,7 +1218,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         ///Restart the wizard? 
         ///Note: This will delete your modeled part and you will start from the beginning.
         /// </summary>
@@ -1291,7 +1296,7 @@ namespace CalleLor
             }
         }
 
-        /// <summary
+        /// <summary>
         ///Component failed to upload to the database.\nDo you want to save in local library?
         /// </summary>
         public static string CMM_ROUTING_NOT_UPLOADED_TO_PLATFORM
